@@ -1,7 +1,6 @@
 using Pridevex.ZWave;
 using Pridevex.ZWave.Events;
 using Pridevex.ZWave.Devices;
-using Pridevex.ZWave.CommandClasses;
 
 
 namespace Pridevex.ZWave.Events {

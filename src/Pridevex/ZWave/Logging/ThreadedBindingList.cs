@@ -398,7 +398,7 @@ namespace Pridevex.ZWave.Logging
                 
                 case DataOperationKind.Add:
                     
-                    base.Add((T)transaction.DataObject);
+                    base.InsertItem(base.Count, (T)transaction.DataObject);
                     break;
                 
                 case DataOperationKind.EndNew:
