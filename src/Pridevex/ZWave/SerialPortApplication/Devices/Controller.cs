@@ -1503,7 +1503,7 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 			// The return value is discarded.
 			Memory.GetId();
 
-			foreach (IDevice device in IncludedNodes)
+			foreach (IDeviceInfo device in IncludedNodes)
 			{
 				if(device.Id == Id) 
 				{
