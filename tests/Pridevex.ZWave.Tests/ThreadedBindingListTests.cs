@@ -54,7 +54,16 @@ namespace Pridevex.ZWave.Tests
         private static void ApplyAndCheck(ThreadedBindingList<string> list)
         {
             list.Add("a");
+            if (list.IsQueuedModel)
+            {
+                // The queue is drained by one worker; a change made while it ends would wait for the next change.
+                WaitForCount(list, 1);
+            }
             list.Add("b");
+            if (list.IsQueuedModel)
+            {
+                WaitForCount(list, 2);
+            }
             list.Insert(0, "z");
             WaitForCount(list, 3);
             Assert.Equal(new[] { "z", "a", "b" }, list.ToArray());
