@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using Pridevex.ZWave.Devices;
 using Pridevex.ZWave.Enums;
 using Pridevex.ZWave.Events;
@@ -105,11 +104,12 @@ namespace Pridevex.ZWave.Tests
                 Assert.True(network.StandIn.Nodes[3].IsController);
 
                 // No controller left in range: the change waits, after its LearnReady (the fifth 0x4D frame received), until it is stopped.
-                Task change = Task.Run(() => controller.ControllerChange(ControllerChangeMode.Start));
+                Thread change = new Thread(() => controller.ControllerChange(ControllerChangeMode.Start));
+                change.Start();
                 Assert.True(SpinWait.SpinUntil(() => network.Manager.LogDataSource.ToList().Count(p => !p.IsPut && p.Command == SerialApiCommands.ZW_CONTROLLER_CHANGE) == 5, 5000));
-                Assert.False(change.Wait(300));
+                Assert.False(change.Join(300));
                 controller.StopRequest(SerialApiCommands.ZW_CONTROLLER_CHANGE);
-                Assert.True(change.Wait(5000));
+                Assert.True(change.Join(5000));
             }
         }
 
