@@ -214,9 +214,7 @@ namespace Pridevex.ZWave.Enums
     public enum TransmitOptions : byte
     {
         TransmitOptionNone = 0x00,
-        TransmitOptionAcknowledge = 0x01,
-        TransmitOptionLowPower = 0x02,
-        TransmitOptionAutoRoute = 0x04
+        TransmitOptionAcknowledge = 0x01
     }
 
     /// <summary>
