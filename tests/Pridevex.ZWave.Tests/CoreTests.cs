@@ -44,6 +44,7 @@ namespace Pridevex.ZWave.Tests
             Assert.Equal("SPECIFIC_TYPE_DOOR_LOCK", GenericDevices.FindByKey(0x40).FindSpecificByKey(0x01).Name);
             Assert.Equal(0x01, staticController.FindSpecificByName(GenericDevices.SpecificDeviceTypes.SPECIFIC_TYPE_PC_CONTROLLER).Key);
             Assert.Null(staticController.FindSpecificByName(GenericDevices.SpecificDeviceTypes.SPECIFIC_TYPE_DOOR_LOCK));
+            Assert.Equal("SPECIFIC_TYPE_NOT_USED", GenericDevices.FindByKey(0xFF).FindSpecificByKey(0x00).Name);
         }
 
         [Fact]
@@ -61,7 +62,10 @@ namespace Pridevex.ZWave.Tests
             LogPacket shortPacket = new LogPacket(new byte[] { 0x05, 0x08 }, false, false, DateTime.Now, 0x02, typeof(CommandTypes));
             Assert.Equal("ver=05; capabilities=08; ", shortPacket.ParameterString);
 
-            Assert.Null(new LogPacket(new byte[] { 0x01, 0x02 }, true, true, DateTime.Now, 0xEE, typeof(CommandTypes)).ApplicationString);
+            Assert.Equal("EE", new LogPacket(new byte[] { 0x01, 0x02 }, true, true, DateTime.Now, 0xEE, typeof(CommandTypes)).ApplicationString);
+
+            LogPacket random = new LogPacket(new byte[] { 0x01, 0x02, 0xAA, 0xBB }, false, false, DateTime.Now, 0x1C, typeof(CommandTypes));
+            Assert.Equal("randomGenerationSuccess=01; noRandomGenerated=AA BB ; ", random.ParameterString);
         }
 
         [Fact]
@@ -95,6 +99,18 @@ namespace Pridevex.ZWave.Tests
 
             loaded.ClearEEPROMData();
             Assert.Null(open().CmdClasses(2));
+            Assert.True(loaded.Store(2, 0x25));
+            Assert.Equal(new byte[] { 0x25 }, open().CmdClasses(2));
+
+            CommandClassesStore unloaded = new CommandClassesStore(null, true);
+            unloaded.PutExternalStorageBuffer += (offset, buffer, length) => Array.Copy(buffer, 0, storage, offset, length);
+            unloaded.ClearEEPROMData();
+            Assert.Null(open().CmdClasses(2));
+
+            byte[] mask = new byte[29];
+            CommandClassesStore.NodeMaskSetBit(9, mask);
+            Assert.True(CommandClassesStore.NodeInMask(9, mask));
+            Assert.False(CommandClassesStore.NodeInMask(10, mask));
         }
     }
 }

@@ -81,6 +81,8 @@ namespace Pridevex.ZWave.Tests
             FeedTransport transport = new FeedTransport();
             BindingList<LogPacket> log = new BindingList<LogPacket>();
             IFrameLayer frameLayer = OpenFrameLayer(transport, log);
+            // Opened again without a Close, the layer must still parse each byte once.
+            frameLayer.Open("test");
             frameLayer.Write(frameLayer.CreateDataFrame(FrameTypes.Request, 0x07));
             Assert.Equal(GetCapabilitiesRequest, transport.Writes[0]);
             transport.Feed(Ack);

@@ -41,37 +41,21 @@ namespace Pridevex.ZWave.Tests
             }
         }
 
-        /// <summary>
-        /// Waits until the list counts n, then a little longer, so that a queued worker has ended
-        /// before the next change starts it again.
-        /// </summary>
         private static void WaitForCount(ThreadedBindingList<string> list, int n)
         {
             Assert.True(SpinWait.SpinUntil(() => list.Count == n, 5000));
-            Thread.Sleep(50);
         }
 
-        private static void ApplyAndCheck(ThreadedBindingList<string> list)
+        private static ThreadedBindingList<T> Create<T>(string mode)
         {
-            list.Add("a");
-            if (list.IsQueuedModel)
+            ThreadedBindingList<T> list = new ThreadedBindingList<T>();
+            if (mode != "none")
             {
-                // The queue is drained by one worker; a change made while it ends would wait for the next change.
-                WaitForCount(list, 1);
+                list.Ctx = new SingleThreadContext();
             }
-            list.Add("b");
-            if (list.IsQueuedModel)
-            {
-                WaitForCount(list, 2);
-            }
-            list.Insert(0, "z");
-            WaitForCount(list, 3);
-            Assert.Equal(new[] { "z", "a", "b" }, list.ToArray());
-            list.RemoveAt(1);
-            WaitForCount(list, 2);
-            Assert.Equal(new[] { "z", "b" }, list.ToArray());
-            list.Clear();
-            WaitForCount(list, 0);
+            list.IsAsyncModel = mode == "posted";
+            list.IsQueuedModel = mode == "queued";
+            return list;
         }
 
         [Theory]
@@ -81,14 +65,27 @@ namespace Pridevex.ZWave.Tests
         [InlineData("queued")]
         public void ChangesApplyInOrderInEveryMode(string mode)
         {
-            ThreadedBindingList<string> list = new ThreadedBindingList<string>();
-            if (mode != "none")
+            ThreadedBindingList<string> list = Create<string>(mode);
+            list.Add("a");
+            list.Add("b");
+            list.Insert(0, "z");
+            WaitForCount(list, 3);
+            Assert.Equal(new[] { "z", "a", "b" }, list.ToArray());
+            list.RemoveAt(1);
+            WaitForCount(list, 2);
+            Assert.Equal(new[] { "z", "b" }, list.ToArray());
+            list.Clear();
+            WaitForCount(list, 0);
+
+            // Changes made back to back, while a queued worker drains and ends, all apply in order.
+            for (int i = 0; i < 500; i++)
             {
-                list.Ctx = new SingleThreadContext();
+                list.Add(i.ToString());
             }
-            list.IsAsyncModel = mode == "posted";
-            list.IsQueuedModel = mode == "queued";
-            ApplyAndCheck(list);
+            WaitForCount(list, 500);
+            Assert.Equal(Enumerable.Range(0, 500).Select(i => i.ToString()), list.ToArray());
+
+            Assert.NotNull(Create<object>(mode).AddNew());
         }
     }
 }

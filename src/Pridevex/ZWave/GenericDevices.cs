@@ -98,11 +98,8 @@ namespace Pridevex.ZWave
         }
         
         
-        /// <summary>
-        /// Passes null instead of a list. SpecificDevices returns null for this category, and both
-        /// subtype searches throw on it.
-        /// </summary>
-        private GenericDevice mGENERIC_TYPE_NON_INTEROPERABLE = new GenericDevice(false, "GENERIC_TYPE_NON_INTEROPERABLE", 0xFF, "Generic Type Non Interoperable", "Non interoperable", null);
+        private GenericDevice mGENERIC_TYPE_NON_INTEROPERABLE = new GenericDevice(false, "GENERIC_TYPE_NON_INTEROPERABLE", 0xFF, "Generic Type Non Interoperable", "Non interoperable",
+                                                                                    new List<SpecificDevice> { new SpecificDevice("SPECIFIC_TYPE_NOT_USED", 0x00, "Specific Type Not Used", "Specific Device Class not used")});
         public virtual GenericDevice GENERIC_TYPE_NON_INTEROPERABLE
         {   get
             {
@@ -635,8 +632,7 @@ namespace Pridevex.ZWave
             {
                 SpecificDevice specificDevice = null;
                 // Reads SpecificDevices on every pass, so it throws when the category was built
-                // with a null list, as GENERIC_TYPE_NON_INTEROPERABLE is. Check SpecificDevices
-                // for null before searching.
+                // with a null list.
                 for (int iLooper = 0; iLooper < this.SpecificDevices.Count; iLooper++) 
                 {
                     if (this.SpecificDevices[iLooper].Name == name.ToString()) 

@@ -343,8 +343,8 @@ namespace Pridevex.ZWave.Devices {
             /// <param name="mask">mask</param>
             public static void NodeMaskSetBit(byte nodeId, byte[] mask)
             {
-                // No -1 adjustment is made here, so node 9 sets bit 1 of mask[1].
-                mask[nodeId >> 3] |= (byte)(1 << (nodeId & 0x07));
+                // Node IDs are 1-based, as in NodeInMask, so node 9 sets bit 0 of mask[1].
+                mask[(nodeId - 1) >> 3] |= (byte)(1 << ((nodeId - 1) & 0x07));
             }
 
             /// <summary>
@@ -353,19 +353,21 @@ namespace Pridevex.ZWave.Devices {
             public void ClearEEPROMData()
             {
                 int index;
+                byte[] mask_Buffer = new byte[EEP_BITMASK_LENGTH];
                 for (index = 0; index < EEP_MAX_CLASSES; index++)
                 {
                     if (NodeMask != null)
                         NodeMask[index].ZWaveNodeMaskClear();
-                    // Each slot's mask is written back in full, 29 bytes, after being cleared.
+                    // Each slot's mask is written in full, 29 zero bytes, even before Load.
                     if (!UsingExternalStorage)
-                        mController.Memory.PutBuffer((UInt32)(EEP_CLASS_START + (index * EEP_BITMASK_LENGTH)), NodeMask[index].Get(), EEP_BITMASK_LENGTH);
+                        mController.Memory.PutBuffer((UInt32)(EEP_CLASS_START + (index * EEP_BITMASK_LENGTH)), mask_Buffer, EEP_BITMASK_LENGTH);
                     else
                         if (mPutExternalStorageBuffer != null)
-                            mPutExternalStorageBuffer(EEP_CLASS_START + (UInt32)(index * EEP_BITMASK_LENGTH), NodeMask[index].Get(), EEP_BITMASK_LENGTH);
+                            mPutExternalStorageBuffer(EEP_CLASS_START + (UInt32)(index * EEP_BITMASK_LENGTH), mask_Buffer, EEP_BITMASK_LENGTH);
                 }
-                // Zeroes all 32 stored class slots, marking them free.
+                // Zeroes all 32 stored class slots, in storage and in memory, marking them free.
                 byte[] class_Buffer = new byte[EEP_MAX_CLASSES];
+                storedClasses = new byte[EEP_MAX_CLASSES];
                 if (!UsingExternalStorage)
                     mController.Memory.PutBuffer(EEPROM_START, class_Buffer, EEP_MAX_CLASSES);
                 else

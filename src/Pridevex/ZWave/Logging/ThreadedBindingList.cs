@@ -33,14 +33,15 @@ namespace Pridevex.ZWave.Logging
         }
 
         /// <summary>
-        /// Setting true replaces the worker with a fresh one wired to this list's handlers.
+        /// Setting true replaces an idle worker with a fresh one wired to this list's handlers; a
+        /// busy worker is already wired and goes on draining alone.
         /// </summary>
         public bool IsQueuedModel
         {
             set
             {
                 mIsQueuedModel = value;
-                if (mIsQueuedModel)
+                if (mIsQueuedModel && !bgWorker.IsBusy)
                 {
                     bgWorker = new BackgroundWorker();
                     bgWorker.WorkerSupportsCancellation = true;
@@ -51,8 +52,14 @@ namespace Pridevex.ZWave.Logging
             get { return mIsQueuedModel; }
         }
 
+        /// <summary>
+        /// A change queued while the worker was ending found it still busy, so it is run now.
+        /// </summary>
         void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            lock (lockObject)
+                if (innerQueue.Count > 0 && !bgWorker.IsBusy)
+                    bgWorker.RunWorkerAsync();
         }
 
         /// <summary>
@@ -64,7 +71,8 @@ namespace Pridevex.ZWave.Logging
             DataTransaction dt = null;
             while (innerQueue.Count > 0)
             {
-                dt = innerQueue.Dequeue();
+                lock (lockObject)
+                    dt = innerQueue.Dequeue();
                 mSyncContext.Send(mUpdateCallback, dt);
             }
         }
@@ -131,13 +139,16 @@ namespace Pridevex.ZWave.Logging
             // GetCount bypasses the queue.
             if (this.IsQueuedModel && dataTransaction.DataOperationKind != DataOperationKind.GetCount)
             {
-                if (dataTransaction.DataOperationKind == DataOperationKind.Clear)
-                    this.innerQueue.Clear();
-                this.innerQueue.Enqueue(dataTransaction);
-                // A running worker keeps draining until the queue is empty, so it is only started
-                // when idle.
-                if (!this.bgWorker.IsBusy)
-                    this.bgWorker.RunWorkerAsync();
+                lock (lockObject)
+                {
+                    if (dataTransaction.DataOperationKind == DataOperationKind.Clear)
+                        this.innerQueue.Clear();
+                    this.innerQueue.Enqueue(dataTransaction);
+                    // A running worker keeps draining until the queue is empty, so it is only
+                    // started when idle.
+                    if (!this.bgWorker.IsBusy)
+                        this.bgWorker.RunWorkerAsync();
+                }
             }
             else
                 mSyncContext.Send(mUpdateCallback, dataTransaction);
@@ -151,9 +162,9 @@ namespace Pridevex.ZWave.Logging
             }
 
             // The new item is read back from TransactionResult, which is set only once the
-            // transaction has run on the context.
+            // transaction has run on the context, so it is sent and waited for in every model.
             DataTransaction dt = new DataTransaction(DataOperationKind.AddNewItem, null, -1);            
-            this.SyncSend(dt);
+            mSyncContext.Send(mUpdateCallback, dt);
 
             return dt.TransactionResult;
         }

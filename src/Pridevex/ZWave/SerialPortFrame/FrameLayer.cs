@@ -180,8 +180,10 @@ namespace Pridevex.ZWave.SerialPortFrame
             
             TransmittedDataFrame dataFrame = new TransmittedDataFrame((DataFrame)frame);
             // The frame is pushed before writing, so an ACK that arrives quickly finds it on the
-            // stack. An ACK pops the most recently pushed frame.
-            mRetransmissionStack.Push(dataFrame);
+            // stack. An ACK pops the most recently pushed frame. The push takes the lock that
+            // CheckRetransmission holds, so its Peek and Pop see the same frame.
+            lock (this)
+                mRetransmissionStack.Push(dataFrame);
             int retVal = Write(((DataFrame)frame).GetFrameBuffer());
             // Arming after the write restarts any wait already running.
             mRetransmissionTimeoutTimer.Change(ACK_WAIT_TIME, Timeout.Infinite);
@@ -200,8 +202,9 @@ namespace Pridevex.ZWave.SerialPortFrame
 		{
             mTransportLayer.Open(portName);
 
-            // Each Open adds a handler and Close removes one. Without pairing them, every incoming
-            // byte is parsed once per subscription.
+            // The handler is removed before it is added, so a second Open without a Close still
+            // parses every incoming byte once.
+            mTransportLayer.DataReceived -= new Pridevex.ZWave.Events.DataReceivedEventHandler(mTransportLayer_DataReceived);
             mTransportLayer.DataReceived+=new Pridevex.ZWave.Events.DataReceivedEventHandler(mTransportLayer_DataReceived);
 
 			// Frames left from a previous session are discarded and never resent.

@@ -292,8 +292,8 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 		{
 			LogTopSession();
  
-			// removedNode is not cleared, so if no node reports during this call the node from an
-			// earlier removal is returned.
+			// removedNode is cleared first, so a node from an earlier removal is never returned.
+			removedNode = null;
 			waitForEvent = true;
 			ResetSignalResponseReceived();
 
