@@ -195,13 +195,13 @@ namespace Pridevex.ZWave.Devices {
                 else
                     NodeMask[index].ZWaveNodeMaskClearBit(nodeId);
 
-                byte val2 = NodeMask[index].Get(nodeId);
+                byte maskByte = NodeMask[index].Get(nodeId);
                 if (!UsingExternalStorage)
-                    mController.Memory.PutByte(offset + MaskIndex, (byte)val2);
+                    mController.Memory.PutByte(offset + MaskIndex, maskByte);
                 else
                 {
                     if (mPutExternalStorageBuffer != null)
-                        mPutExternalStorageBuffer(offset + MaskIndex, new byte[] { val2 }, 1);
+                        mPutExternalStorageBuffer(offset + MaskIndex, new byte[] { maskByte }, 1);
                 }
             }
 

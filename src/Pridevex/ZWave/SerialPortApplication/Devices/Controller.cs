@@ -1108,11 +1108,11 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 							break;
 
 						case NodeStatuses.Failed:
-							NodeAddedDelegate nodeAdded2 = NodeAddedFailed;
+							NodeAddedDelegate nodeAddedFailed = NodeAddedFailed;
 							// Asynchronous with true as state, so NodeAddedFailedCallback releases
 							// the waiting caller only after the failure frame has been sent on the
 							// worker thread.
-							nodeAdded2.BeginInvoke(NodeAddedFailedCallback, true); // Callback is only signaling
+							nodeAddedFailed.BeginInvoke(NodeAddedFailedCallback, true); // Callback is only signaling
 							break;
 
 						case NodeStatuses.Done:
@@ -1130,8 +1130,8 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 						case NodeStatuses.ProtocolDone:
 							// The ProtocolDone callback only reads its state and never signals, so
 							// the waiting caller stays blocked until Done or Failed arrives.
-							NodeAddedDelegate nodeAdded3 = NodeAddedProtocolDone;
-							nodeAdded3.BeginInvoke(NodeAddedProtocolDoneCallback, true); // Callback is only signaling
+							NodeAddedDelegate nodeAddedProtocolDone = NodeAddedProtocolDone;
+							nodeAddedProtocolDone.BeginInvoke(NodeAddedProtocolDoneCallback, true); // Callback is only signaling
 							break;
 					}
 					break;
