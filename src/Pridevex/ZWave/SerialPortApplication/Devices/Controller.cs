@@ -557,7 +557,7 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 				byte[] result = SessionLayer.ExecuteRequest(SerialApiCommands.ZW_IS_FAILED_NODE_ID, new byte[]{nodeId});
 
 				// Only the exact value 1 means failed; an empty or null response means not failed.
-				if((result != null) && (result.Length > 0) && (result[0] == (byte)1))
+				if((result != null) && (result.Length > 0) && (result[0] == 1))
 				{
 					isFailedNode = true;
 				}
@@ -665,7 +665,7 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 				}
 				else
 				{
-					data[i] = (byte)0;
+					data[i] = 0;
 				}
 			} 
 
@@ -743,7 +743,7 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 				}
 				else
 				{
-					data[i] = (byte)0;
+					data[i] = 0;
 				}
 			}  
 
@@ -751,7 +751,7 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
 			if (result.Length > 0) 
 			{
 				// A zero status byte counts as success here.
-				if (result[0] == (byte)0) 
+				if (result[0] == 0) 
 				{
 					retVal = true;
 				}

@@ -41,13 +41,13 @@ namespace Pridevex.ZWave.SerialPortApplication.Devices
             {
                 // The payload is the lamp type, then 0xFF for on, then the session layer's current
                 // sequence number. It is sent as command 0x53 through ExecuteNonRequest.
-                mSessionLayer.ExecuteNonRequest((byte)0x53, new byte[] { (byte)Type, 0xFF, mSessionLayer.SequenceNumber });
+                mSessionLayer.ExecuteNonRequest(0x53, new byte[] { (byte)Type, 0xFF, mSessionLayer.SequenceNumber });
             }
             else
             {
                 // This has the same three-byte layout as the on case, with 0x00 in the state
                 // position.
-                mSessionLayer.ExecuteNonRequest((byte)0x53, new byte[] { (byte)Type, 0x00, mSessionLayer.SequenceNumber });
+                mSessionLayer.ExecuteNonRequest(0x53, new byte[] { (byte)Type, 0x00, mSessionLayer.SequenceNumber });
             }
         }
 
