@@ -4,7 +4,7 @@ using Pridevex.ZWave.Enums;
 namespace Pridevex.ZWave.SerialPortApplication.Devices
 {
     /// <summary>
-    /// Contains _basic information about a Z-Wave _basic Slave device.
+    /// Contains information about a Z-Wave Routing Slave device.
     /// </summary>
     public class RoutingSlave : Slave, Pridevex.ZWave.Devices.IRoutingSlave
     {
