@@ -388,8 +388,8 @@ namespace ZWaveControllerStandIn
                     Callback(function, d[1], TransmitStatus(d[0]));
                     break;
                 case 0x48: // ZW_REQUEST_NODE_NEIGHBOR_UPDATE
-                    Callback(function, d[1], 0x21);
-                    Callback(function, d[1], (byte)(IsReachable(d[0]) ? 0x22 : 0x23));
+                    Callback(function, d[1], (byte)RequestNeighborUpdateStatuses.RequestNeighborUpdateStarted);
+                    Callback(function, d[1], (byte)(IsReachable(d[0]) ? RequestNeighborUpdateStatuses.RequestNeighborUpdateDone : RequestNeighborUpdateStatuses.RequestNeighborUpdateFailed));
                     break;
                 case 0x4A: // ZW_ADD_NODE_TO_NETWORK
                     AddNode(function, d);
@@ -443,11 +443,11 @@ namespace ZWaveControllerStandIn
                     break;
                 case 0x5A: // ZW_REQUEST_NODE_NEIGHBOR_UPDATE_MR: status frames, the last with the neighbours
                     Response(function, 0x01);
-                    Callback(function, 0x21);
+                    Callback(function, (byte)RequestNeighborUpdateStatuses.RequestNeighborUpdateStarted);
                     if (IsReachable(d[0]))
-                        Callback(function, new byte[] { 0x22 }.Concat(mNodes[d[0]].RoutingMask).ToArray());
+                        Callback(function, new byte[] { (byte)RequestNeighborUpdateStatuses.RequestNeighborUpdateDone }.Concat(mNodes[d[0]].RoutingMask).ToArray());
                     else
-                        Callback(function, 0x23);
+                        Callback(function, (byte)RequestNeighborUpdateStatuses.RequestNeighborUpdateFailed);
                     break;
                 case 0x60: // ZW_REQUEST_NODE_INFO, answered by ZW_APPLICATION_CONTROLLER_UPDATE
                     Response(function, 0x01);
@@ -542,7 +542,7 @@ namespace ZWaveControllerStandIn
         private void RemoveNode(byte function, byte[] d)
         {
             int mode = d[0] & 0x0F;
-            if (mode < 1 || mode > 4)
+            if (mode < (int)Mode.NodeAny || mode > (int)Mode.NodeExisting)
                 return;
             byte funcId = d[1];
             Callback(function, funcId, (byte)NodeStatuses.LearnReady, 0x00, 0x00);
